@@ -1,0 +1,10 @@
+namespace WelteVex
+{
+    public class JumpToIE
+    {
+        public static void OpenUrlInIE(string url)
+        {
+           
+        }
+    }
+}
