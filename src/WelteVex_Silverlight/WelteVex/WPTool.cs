@@ -17,6 +17,7 @@ namespace WelteVex
 
         public static void JumpToIE(String url)
         {
+            WelteVex.JumpToIE.OpenUrlInIE(url);
         }
 
         public static void init(String appkey,String channel)

@@ -1,0 +1,7 @@
+// Stand-in for the Windows Phone SDK: each call prints what the phone would show.
+using System;
+
+namespace Microsoft.Phone.Tasks
+{
+    public class WebBrowserTask { public Uri Uri; public void Show() => Console.WriteLine("browser " + Uri); }
+}
