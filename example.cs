@@ -2,3 +2,6 @@
 using WelteVex;
 
 WPTool.JumpToIE("https://welte.example/");
+MediaPlay.skipHandler = () => Console.WriteLine("game: video skipped");
+MediaPlay.OpenMedia("https://welte.example/intro.mp4");
+MediaPlay.OnSkipMedia();

@@ -14,4 +14,13 @@ public class Tests
         WPTool.JumpToIE("https://a.example/");
         Assert.Equal("browser https://a.example/\n", o.ToString());
     }
+
+    [Fact]
+    public void Media()
+    {
+        MediaPlay.skipHandler = () => Console.WriteLine("skip");
+        MediaPlay.OpenMedia("https://a.example/v.mp4");
+        MediaPlay.OnSkipMedia();
+        Assert.Equal("player https://a.example/v.mp4\nskip\n", o.ToString());
+    }
 }

@@ -4,4 +4,5 @@ using System;
 namespace Microsoft.Phone.Tasks
 {
     public class WebBrowserTask { public Uri Uri; public void Show() => Console.WriteLine("browser " + Uri); }
+    public class MediaPlayerLauncher { public Uri Media; public void Show() => Console.WriteLine("player " + Media); }
 }

@@ -1,3 +1,6 @@
+using System;
+using Microsoft.Phone.Tasks;
+
 namespace WelteVex
 {
     public class MediaPlay
@@ -7,10 +10,12 @@ namespace WelteVex
 
         public static void OpenMedia(string url)
         {
+            new MediaPlayerLauncher { Media = new Uri(url) }.Show();
         }
 
         public static void OnSkipMedia()
         {
+            skipHandler?.Invoke();
         }
 
     }
