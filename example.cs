@@ -5,3 +5,4 @@ WPTool.JumpToIE("https://welte.example/");
 MediaPlay.skipHandler = () => Console.WriteLine("game: video skipped");
 MediaPlay.OpenMedia("https://welte.example/intro.mp4");
 MediaPlay.OnSkipMedia();
+WPTool.copyToClipboard("invite code 7X2Q");

@@ -23,4 +23,11 @@ public class Tests
         MediaPlay.OnSkipMedia();
         Assert.Equal("player https://a.example/v.mp4\nskip\n", o.ToString());
     }
+
+    [Fact]
+    public void Clipboard()
+    {
+        WPTool.copyToClipboard("code 42");
+        Assert.Equal("clipboard code 42\n", o.ToString());
+    }
 }

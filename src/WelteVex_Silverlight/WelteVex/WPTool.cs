@@ -1,4 +1,5 @@
 using System;
+using System.Windows;
 
 namespace WelteVex
 {
@@ -30,6 +31,7 @@ namespace WelteVex
 
         public static void copyToClipboard(String copystring)
         {
+            Clipboard.SetText(copystring);
         }
 
         public static void ShareWChat(String appId, String content, String title, String siteurl,String pngurl)
