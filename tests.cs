@@ -30,4 +30,13 @@ public class Tests
         WPTool.copyToClipboard("code 42");
         Assert.Equal("clipboard code 42\n", o.ToString());
     }
+
+    [Fact]
+    public void PopupWebView()
+    {
+        var view = new WebView();
+        view.OpenWebbrowser("https://a.example/", 480, 320, true);
+        view.CloseWebbrowser();
+        Assert.Equal("webview https://a.example/ 480x320 rotated 90\npopup open\npopup closed\n", o.ToString());
+    }
 }
